@@ -34,7 +34,7 @@ namespace NORDEVEX.Lasso
 		public static CdToc Generate(string deviceId)
 		{
 			if (deviceId == null) { throw new ArgumentNullException("deviceId"); }
-			if (deviceId.Length == 0) { new ArgumentException("deviceId cannot be empty."); }
+			if (deviceId.Length == 0) { throw new ArgumentException("deviceId cannot be empty."); }
 
 			// The using block releases the native array on every path, including when the read
 			// throws, so the values are copied out before it closes.

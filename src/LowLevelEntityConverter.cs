@@ -1744,7 +1744,7 @@ namespace NORDEVEX.Lasso
             else if (InetSendRecvResultCode_e.INET_SEND_RECV_MEMALLOC_ERROR == inetSendRecvErrorCode) {
                 return new OutOfMemoryException("Out of memory error reported by Internet connection library.");
             }
-            else if (InetSendRecvResultCode_e.INET_SEND_RECV_OK == inetSendRecvErrorCode) {
+            else if (InetSendRecvResultCode_e.INET_SEND_RECV_TIMEOUT_ERROR == inetSendRecvErrorCode) {
                 return new TimeoutException("Connection timeout.");
             }
             else {

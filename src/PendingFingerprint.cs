@@ -53,8 +53,7 @@ namespace NORDEVEX.Lasso
 			if (duration <= 0)
 				throw new ArgumentException("Invalid duration.");
 
-			// Only 16-bit samples are accepted. The channel count is checked but is passed only to
-			// Fingerprint, not to the native start call.
+			// Only 16-bit samples are accepted.
 			if (2 != bytesPerSample)
 				throw new ArgumentException("Only 2 bytes-per-sample audio is supported at this time.");
 
@@ -236,7 +235,7 @@ namespace NORDEVEX.Lasso
 			dmrHandle = new DMRHandle();
 			try
 			{
-				int ret = LassoLowLevelHelpers.DMRNewFingerprint3Wrapper(dmrHandle, bytesPerSample, sampleRate, duration);
+				int ret = LassoLowLevelHelpers.DMRNewFingerprint3Wrapper(dmrHandle, channelCount, sampleRate, duration);
 				// A negative result is a native error code; zero or more is the offset exposed by
 				// Offset.
 				if (ret < 0)

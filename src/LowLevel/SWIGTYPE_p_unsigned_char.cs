@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace NORDEVEX.Lasso.LowLevel {
+
+/// <summary>
+/// Opaque pointer to a native byte buffer. It has no Dispose and never frees what it points to.
+/// </summary>
+internal class SWIGTYPE_p_unsigned_char {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_unsigned_char(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_unsigned_char() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_unsigned_char obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
