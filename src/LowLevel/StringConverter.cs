@@ -60,7 +60,7 @@ internal class StringConverter {
       return null;
     }
     string text = Marshal.PtrToStringUTF8(pointer, length);
-    return text.EndsWith("\0") ? text.Substring(0, text.Length - 1) : text;
+    return text.EndsWith('\0') ? text.Substring(0, text.Length - 1) : text;
   }
 
   /// <summary>
