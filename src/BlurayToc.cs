@@ -28,7 +28,7 @@ namespace NORDEVEX.Lasso
 			{
 				// The native reader returns null when the folder can't be read.
 				toc = LassoLowLevelHelpers.CreateBlurayTOCFromPath(aacsPath);
-				if (string.IsNullOrEmpty(toc))
+				if (toc == null)
 					throw new BlurayAccessException("Could not read Blu-ray TOC from " + aacsPath);
 			}
 			catch (BlurayAccessException ex)

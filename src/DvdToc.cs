@@ -28,7 +28,7 @@ namespace NORDEVEX.Lasso
 			{
 				// The native reader returns null when the folder can't be read.
 				toc = LassoLowLevelHelpers.CreateDVDTOCFromPath(videoTsPath);
-				if (string.IsNullOrEmpty(toc))
+				if (toc == null)
 					throw new DvdAccessException("Could not read DVD TOC from " + videoTsPath);
 			}
 			catch (DvdAccessException ex)

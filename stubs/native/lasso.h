@@ -1,6 +1,6 @@
 // Stand-in for the native Lasso SDK (libLassoLowLevelHelpers.so), written for this project's tests and
 // example; not the real SDK. It implements the entry points that src/LowLevel imports, with the
-// behaviour described in /work/shared/DESIGN.md and the wire format of stubs/README.md.
+// behaviour that README.md and the wire format of stubs/README.md describe.
 //
 // This header holds the object model: every SDK type is described once, as a list of fields (one line a
 // field), and objects.cpp generates from those lists the structs, the exported CSharp_* accessors,

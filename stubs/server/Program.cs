@@ -1,5 +1,5 @@
 // Stand-in for the Lasso server, used by the tests and the example; not the real server.
-// Command line: LassoServer [--port N] [--key KEY] [--catalog PATH] [--delay MS]
+// Command line: LassoServer [--port N] [--key KEY] [--catalog PATH]
 using System;
 using System.Threading;
 
@@ -12,7 +12,7 @@ namespace NORDEVEX.Lasso.Stubs
 
         public static int Main(string[] args)
         {
-            int port = DefaultPort, delay = 0;
+            int port = DefaultPort;
             string key = DefaultKey, catalog = null;
             for (int i = 0; i < args.Length; i++)
             {
@@ -23,12 +23,11 @@ namespace NORDEVEX.Lasso.Stubs
                     case "--port": ok = ok && int.TryParse(value, out port) && port >= 0 && port < 65536; break;
                     case "--key": key = value; break;
                     case "--catalog": catalog = value; break;
-                    case "--delay": ok = ok && int.TryParse(value, out delay) && delay >= 0; break;
                     default: ok = false; break;
                 }
                 if (!ok)
                 {
-                    Console.Error.WriteLine("usage: LassoServer [--port N] [--key KEY] [--catalog PATH] [--delay MS]");
+                    Console.Error.WriteLine("usage: LassoServer [--port N] [--key KEY] [--catalog PATH]");
                     return 2;
                 }
                 i++;
@@ -37,7 +36,6 @@ namespace NORDEVEX.Lasso.Stubs
             var stop = new ManualResetEventSlim(false);
             using (var server = new StubServer(port, key, catalog))
             {
-                server.DelayMilliseconds = delay;
                 server.Start();
                 Console.WriteLine(server.Uri);
                 Console.Out.Flush();

@@ -38,15 +38,6 @@ namespace NORDEVEX.Lasso.Stubs
 
         public Uri Uri { get { return new Uri("http://127.0.0.1:" + Port + "/"); } }
 
-        /// <summary>Milliseconds to wait before each answer (to test Engine.Timeout).</summary>
-        public int DelayMilliseconds { get; set; }
-
-        /// <summary>The answer to one request body, without HTTP: the status code and the XML.</summary>
-        public int Answer(string requestXml, out string responseXml)
-        {
-            return answers.Handle(requestXml, out responseXml);
-        }
-
         public void Start()
         {
             if (listener != null) throw new InvalidOperationException("Already started.");
@@ -117,7 +108,6 @@ namespace NORDEVEX.Lasso.Stubs
                         text = await reader.ReadToEndAsync().ConfigureAwait(false);
                     status = answers.Handle(text, out body);
                 }
-                if (DelayMilliseconds > 0) await Task.Delay(DelayMilliseconds).ConfigureAwait(false);
             }
             catch (Exception e)
             {
