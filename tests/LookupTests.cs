@@ -219,7 +219,7 @@ namespace NORDEVEX.Lasso.Tests
 			request.Language = new CultureInfo("fr-FR");
 			Assert.Equal("fr-CA", engine.Lookup(request, 1)[0].Album.Culture.Name);
 
-			using (RawListener listener = new RawListener("HTTP/1.1 200 OK\r\nContent-Length: 51\r\nConnection: close\r\n\r\n<responses><response type=\"NOTFOUND\"/></responses>"))
+			using (RawListener listener = new RawListener("HTTP/1.1 200 OK\r\nConnection: close\r\n\r\n<responses><response type=\"NOTFOUND\"/></responses>"))
 			{
 				engine.ServerUri = listener.Uri;
 				Assert.Empty(engine.Lookup(request, 1));
