@@ -884,7 +884,7 @@ namespace NORDEVEX.Lasso
 
         private IList<PerformerResponse> ExtractPerformerFromDMRResponse(LassoRequest request, LowLevel.DMRResponseData dmrResponseData, LowLevel.DMRHandle dmrHandle)
         {
-            ParseDMRServerResponse(dmrResponseData, dmrHandle, LowLevel.DMR_RESPONSE.DMR_RESPONSE_PERFORMER);
+            ParseDMRServerResponse(dmrResponseData, dmrHandle, PerformerType.CreativeTeam == ((PerformerRequest)request).PerformerType ? LowLevel.DMR_RESPONSE.DMR_RESPONSE_PEOPLE : LowLevel.DMR_RESPONSE.DMR_RESPONSE_PERFORMER);
 
             var performerResponses = new List<PerformerResponse>();
             int result = LowLevel.LassoLowLevelHelpers.DMR_OK;
@@ -1420,8 +1420,7 @@ namespace NORDEVEX.Lasso
         private LowLevel.DMRResponseData SendDMRRequest(LowLevel.DMRHandle dmrHandle, LowLevel.DMRRequestData dmrRequestData)
         {
             // The response object is created before the send so the native call can fill it. It is
-            // disposed here only when the call throws. On a non-OK result code it is not disposed
-            // before the conversion exception is thrown.
+            // disposed here when the call throws or returns a non-OK result code.
             LowLevel.DMRResponseData dmrResponseData = new LowLevel.DMRResponseData();
             LowLevel.InetSendRecvResultCode_e result = LowLevel.InetSendRecvResultCode_e.INET_SEND_RECV_OK;
 
@@ -1439,7 +1438,10 @@ namespace NORDEVEX.Lasso
             }
 
             if (LowLevel.InetSendRecvResultCode_e.INET_SEND_RECV_OK != result)
+            {
+                dmrResponseData.Dispose();
                 throw LowLevelEntityConverter.ConvertErrorCode(result);
+            }
 
             return dmrResponseData;
         }

@@ -1667,9 +1667,10 @@ namespace NORDEVEX.Lasso
         }
 
         /// <summary>
-        /// Packs the two characters at positions 3 and 4 of the culture name, for example "en-US"
-        /// gives "US" and then 0x5553. A null culture, or a name shorter than five characters,
-        /// gives 0, which the reverse conversion treats as no country.
+        /// Packs the two-letter country subtag that ends the culture name, for example "en-US"
+        /// gives "US" and then 0x5553. A null culture, a name shorter than five characters, or one
+        /// that ends in no two-letter subtag, gives 0, which the reverse conversion treats as no
+        /// country.
         /// </summary>
         public static short DMRCountryFromCulture(CultureInfo culture)
         {
@@ -1684,9 +1685,12 @@ namespace NORDEVEX.Lasso
                 // This culture must not have a country set, or may be neutral.
                 return 0;
             }
-            // The name is assumed to have the form "ll-CC", with the country in the two characters
-            // after the hyphen.
-            String country = culture.Name.Substring(3, 2);
+            // The country is the last subtag of the name when it has two letters, as in "en-US" or
+            // "zh-Hans-CN". A script or region code such as "zh-Hans" or "es-419" gives no country.
+            String country = name.Substring(name.LastIndexOf('-') + 1);
+            if (country.Length != 2) {
+                return 0;
+            }
 
             UInt16 dmrCountry = country[0];
             dmrCountry <<= 8;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using NORDEVEX.Lasso;
 using Xunit;
@@ -31,12 +32,15 @@ namespace NORDEVEX.Lasso.Tests
 			CdToc plain = CdToc.Generate(new[] { 30001, 30002 }, 182);
 			CdToc withConfidence = CdToc.Generate(new[] { 40001, 40002, 40003 }, 182);
 
-			engine.SubmitAlbum(plain, NewAlbum("First Light", "Dawn", "Noon"));
+			Album album = NewAlbum("First Light", "Dawn", "Noon");
+			album.Culture = new CultureInfo("zh-Hans");
+			engine.SubmitAlbum(plain, album);
 			engine.SubmitAlbum(withConfidence, NewAlbum("Second Light", "Dusk", "Night", "Stars"), 80);
 
 			Album first = engine.Lookup(new AlbumRequest(plain), 5).Single().Album;
 			Assert.Equal("First Light", first.Title);
 			Assert.Equal(new[] { "Dawn", "Noon" }, first.Discs[0].Tracks.Select(t => t.Title));
+			Assert.Equal("zh-Hans", first.Culture.Name);
 			Assert.Equal("Second Light", engine.Lookup(new AlbumRequest(withConfidence), 5).Single().Album.Title);
 		}
 

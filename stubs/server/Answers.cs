@@ -289,7 +289,7 @@ namespace NORDEVEX.Lasso.Stubs
         private List<XElement> Performers(XElement r, int isPerson, Func<XElement, bool> match)
         {
             return Snapshot(performers).Where(p => (((string)p.Element("nIsPerson"))?.Trim() ?? "0") == isPerson.ToString() && match(p))
-                .Select(p => Response("PERFORMER", Masked(p, r, "DMRPerformerMask"))).ToList();
+                .Select(p => Response(isPerson == 1 ? "PEOPLE" : "PERFORMER", Masked(p, r, "DMRPerformerMask"))).ToList();
         }
 
         private static XElement Album(XElement album, int confidence, XElement r)
