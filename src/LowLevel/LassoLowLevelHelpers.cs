@@ -1,929 +1,416 @@
-namespace NORDEVEX.Lasso.LowLevel {
-
 using System;
-using System.Runtime.InteropServices;
 
+namespace NORDEVEX.Lasso.LowLevel {
 /// <summary>
-/// Wraps a native struct that holds one byte per DVD field. Each property reads or writes that byte
-/// directly, so values range from 0 to 255.
+/// Thin managed wrappers over the native SDK entry points. Each method unwraps its SWIG proxy
+/// arguments to raw pointers with getCPtr and casts enums to int for the call. The managed proxies
+/// must therefore stay alive until the native call returns, and anything allocated natively must be
+/// released through the matching Free wrapper.
 /// </summary>
-class DMRDVDMask : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
+internal class LassoLowLevelHelpers {
   /// <summary>
-  /// cMemoryOwn decides whether Dispose deletes the native object. Pass false for pointers that
-  /// belong to another native structure.
+  /// Every constant in this block is read once from the native library during static initialization
+  /// of the class. The first access to any member therefore needs the native library to be
+  /// loadable, or the type initializer fails and the class stays unusable for the life of the
+  /// process.
   /// </summary>
-  internal DMRDVDMask(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    // The HandleRef roots this wrapper for the length of each P/Invoke call, so the finalizer
-    // cannot free the native struct while a call is still using it.
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
+  public readonly static int DMR_ACCESSKEY_SIZE = LassoLowLevelHelpersPINVOKE.DMR_ACCESSKEY_SIZE_get();
+  public readonly static int DMR_DEVICEID_SIZE = LassoLowLevelHelpersPINVOKE.DMR_DEVICEID_SIZE_get();
+  public readonly static int DMR_USERID_SIZE = LassoLowLevelHelpersPINVOKE.DMR_USERID_SIZE_get();
   /// <summary>
-  /// A null wrapper maps to a zero handle, so native calls receive a null pointer instead of
-  /// throwing here.
+  /// The status codes below are the values returned as short by the wrappers in this class. Their
+  /// numeric values come from the native side, so callers should compare against these fields
+  /// rather than against literal numbers.
   /// </summary>
-  internal static HandleRef getCPtr(DMRDVDMask obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
+  public readonly static int DMR_OK = LassoLowLevelHelpersPINVOKE.DMR_OK_get();
+  public readonly static int DMR_FAIL = LassoLowLevelHelpersPINVOKE.DMR_FAIL_get();
+  public readonly static int DMR_INVALIDDATA = LassoLowLevelHelpersPINVOKE.DMR_INVALIDDATA_get();
+  public readonly static int DMR_SDK_NOTINITIALIZED = LassoLowLevelHelpersPINVOKE.DMR_SDK_NOTINITIALIZED_get();
+  public readonly static int DMR_INDEXOUTOFRANGE = LassoLowLevelHelpersPINVOKE.DMR_INDEXOUTOFRANGE_get();
+  public readonly static int DMR_INVALIDMETATYPE = LassoLowLevelHelpersPINVOKE.DMR_INVALIDMETATYPE_get();
+  public readonly static int DMR_NEED_MORE = LassoLowLevelHelpersPINVOKE.DMR_NEED_MORE_get();
+  public readonly static int DMR_TOO_SMALL = LassoLowLevelHelpersPINVOKE.DMR_TOO_SMALL_get();
+  public readonly static int DMR_SERVER_FAILEDAUTH = LassoLowLevelHelpersPINVOKE.DMR_SERVER_FAILEDAUTH_get();
+  public readonly static int DMR_SERVER_INVALIDDATA = LassoLowLevelHelpersPINVOKE.DMR_SERVER_INVALIDDATA_get();
+  public readonly static int DMR_SERVER_TOOBUSY = LassoLowLevelHelpersPINVOKE.DMR_SERVER_TOOBUSY_get();
+  public readonly static int DMR_MALLOCFAILED = LassoLowLevelHelpersPINVOKE.DMR_MALLOCFAILED_get();
+  public readonly static int DMR_INVALIDPOINTER = LassoLowLevelHelpersPINVOKE.DMR_INVALIDPOINTER_get();
 
-  /// <summary>
-  /// The finalizer frees the native memory only if Dispose was never called.
-  /// </summary>
-  ~DMRDVDMask() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    // Locking serialises an explicit Dispose with the finalizer or another thread, so both cannot
-    // pass the zero-handle check and delete the same pointer.
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          // The ownership flag is cleared before the native delete, so a second Dispose or a later
-          // finalizer run skips the delete and the native object is freed at most once.
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRDVDMask(swigCPtr);
-        }
-        // Zeroing the handle makes the object inert. Later property calls receive a zero pointer.
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
+  public static short DMRInitWrapper(DMRHandle pDMRHandle, string pKey, string pDeviceID, string pUserID, DMR_TRANSPORT nRequestType, DMR_TRANSPORT nResponseType, DMR_ENCODING nEncodingType, string pServerAddr) {
+    // The device and user IDs go to the native side as DMRValueLength wrappers rather than raw
+    // strings. Both are built before the try block, so if the second conversion throws, the first
+    // is never disposed by the finally below.
+    DMRValueLength tmp_pDeviceID = StringConverter.ToDMRValueLength(pDeviceID, true);
+    DMRValueLength tmp_pUserID = StringConverter.ToDMRValueLength(pUserID, true);
+    try {
+      short ret = LassoLowLevelHelpersPINVOKE.DMRInitWrapper(DMRHandle.getCPtr(pDMRHandle), pKey, DMRValueLength.getCPtr(tmp_pDeviceID), DMRValueLength.getCPtr(tmp_pUserID), (int)nRequestType, (int)nResponseType, (int)nEncodingType, pServerAddr);
+      return ret;
+    } finally {
+      // free temp values
+      if (tmp_pDeviceID != null) {
+        // Disposing releases the native memory behind the temporary DMRValueLength. It runs in
+        // finally so it also happens when the P/Invoke call throws; setting the local to null
+        // after that only guards against a second Dispose within this method.
+        tmp_pDeviceID.Dispose();
+        tmp_pDeviceID = null;
       }
-      // The finalizer is suppressed even when the handle was already zero, so a disposed object is
-      // never queued again.
-      GC.SuppressFinalize(this);
+      if (tmp_pUserID != null) {
+        tmp_pUserID.Dispose();
+        tmp_pUserID = null;
+      }
     }
   }
 
-  public byte dvID {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvID_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvID_get(swigCPtr);
-      return ret;
-    } 
+  public static short DMRShutdownWrapper(DMRHandle pDMRHandle) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRShutdownWrapper(DMRHandle.getCPtr(pDMRHandle));
+    return ret;
   }
 
-  public byte dvdtitle {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdtitle_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdtitle_get(swigCPtr);
-      return ret;
-    } 
+  public static short DMRParseServerResponseWrapper(DMRHandle pDMRHandle, DMRResponseData pDMRResponseData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRParseServerResponseWrapper(DMRHandle.getCPtr(pDMRHandle), DMRResponseData.getCPtr(pDMRResponseData));
+    return ret;
   }
 
-  public byte dvdimage {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdimage_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdimage_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte numdiscs {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_numdiscs_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_numdiscs_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte discs {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_discs_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_discs_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte videoID {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_videoID_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_videoID_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte disctitle {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_disctitle_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_disctitle_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte discnumber {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_discnumber_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_discnumber_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte genre {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_genre_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_genre_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte studio {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_studio_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_studio_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte year {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_year_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_year_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte mpaa {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_mpaa_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_mpaa_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte amgrating {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_amgrating_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_amgrating_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte directors {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_directors_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_directors_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte producers {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_producers_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_producers_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte cast {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_cast_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_cast_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte synopsis {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_synopsis_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_synopsis_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte dvddescription {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddescription_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddescription_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte review {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_review_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_review_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte themes {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_themes_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_themes_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte audiolanguages {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_audiolanguages_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_audiolanguages_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte subtitlelanguages {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_subtitlelanguages_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_subtitlelanguages_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte upc {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_upc_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_upc_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte runtime {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_runtime_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_runtime_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte screenformats {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_screenformats_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_screenformats_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte aspectratios {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_aspectratios_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_aspectratios_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte regioncodes {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_regioncodes_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_regioncodes_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte flags {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_flags_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_flags_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte dvdreleasedate {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdreleasedate_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdreleasedate_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte soundformats {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_soundformats_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_soundformats_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte features {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_features_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_features_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte side1 {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_side1_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_side1_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte side2 {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_side2_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_side2_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte tones {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_tones_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_tones_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte keywords {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_keywords_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_keywords_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte similardvds {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_similardvds_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_similardvds_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte dvdkeytitle {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdkeytitle_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvdkeytitle_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte dvddisckeytitle {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddisckeytitle_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddisckeytitle_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte synopsisLinked {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_synopsisLinked_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_synopsisLinked_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte dvddescriptionLinked {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddescriptionLinked_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_dvddescriptionLinked_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public byte reviewLinked {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRDVDMask_reviewLinked_set(swigCPtr, value);
-    } 
-    get {
-      byte ret = LassoLowLevelHelpersPINVOKE.DMRDVDMask_reviewLinked_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Objects created here own their native struct and free it on Dispose or finalisation.
-  /// </summary>
-  public DMRDVDMask() : this(LassoLowLevelHelpersPINVOKE.new_DMRDVDMask(), true) {
-  }
-
-}
-
- /// <summary>
- /// Opaque native pointer with no ownership and no Dispose. Nothing here ever frees what it points
- /// to.
- /// </summary>
- class SWIGTYPE_p_void {
-  /// <summary>
-  /// The protected constructor gives a zero handle, so getCPtr on such an instance passes a null
-  /// pointer.
-  /// </summary>
-  protected SWIGTYPE_p_void() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  /// <summary>
-  /// futureUse is ignored. The wrapper never owns the pointer.
-  /// </summary>
-  internal SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  private HandleRef swigCPtr;
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_void obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-
-/// <summary>
-/// Owns its native struct when created by the public constructor. Text goes through the default
-/// P/Invoke string marshalling rather than StringConverter.
-/// </summary>
-class DMRResponseData : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
-  internal DMRResponseData(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(DMRResponseData obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DMRResponseData() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRResponseData(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public string m_pData {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRResponseData_m_pData_set(swigCPtr, value);
-    } 
-    get {
-      string ret = LassoLowLevelHelpersPINVOKE.DMRResponseData_m_pData_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_nLength {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRResponseData_m_nLength_set(swigCPtr, value);
-    } 
-    get {
-      int ret = LassoLowLevelHelpersPINVOKE.DMRResponseData_m_nLength_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_nNumResponses {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRResponseData_m_nNumResponses_set(swigCPtr, value);
-    } 
-    get {
-      int ret = LassoLowLevelHelpersPINVOKE.DMRResponseData_m_nNumResponses_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public DMRResponseData() : this(LassoLowLevelHelpersPINVOKE.new_DMRResponseData(), true) {
-  }
-
-}
-
-/// <summary>
-/// Each text field is stored natively as a value-and-length pair and converted through
-/// StringConverter in both directions.
-/// </summary>
-class DMRDVDCast : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
-  internal DMRDVDCast(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(DMRDVDCast obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DMRDVDCast() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRDVDCast(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public string pPerformerID {
-    set {
-      // The temporary native value lives only until the set call returns, because the using block
-      // disposes it right after.
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerID_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerID_get(swigCPtr);
-      // The wrapper is built without ownership, so disposing it at the end of the using block
-      // frees nothing in the cast entry. A zero pointer is passed on to FromDMRValueLength as
-      // null.
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public string pPerformerName {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerName_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public string pPerformerNameYOMI {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerNameYOMI_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerNameYOMI_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public string pPerformerKeyName {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerKeyName_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerKeyName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public string pCharacterName {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDCast_pCharacterName_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pCharacterName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public DMRDVDCast() : this(LassoLowLevelHelpersPINVOKE.new_DMRDVDCast(), true) {
-  }
-
-  /// <summary>
-  /// Cleanup changes neither the handle nor the ownership flag, so Dispose still deletes the struct
-  /// afterwards.
-  /// </summary>
-  public void Cleanup() {
-    LassoLowLevelHelpersPINVOKE.DMRDVDCast_Cleanup(swigCPtr);
-  }
-}
-
-/// <summary>
-/// CD media with a native track list reached by pointer. Track wrappers handed out by this class
-/// never own their tracks.
-/// </summary>
-class DMRCDMedia : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
-  internal DMRCDMedia(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(DMRCDMedia obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~DMRCDMedia() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRCDMedia(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public DMRTrack pTracks {
-    set {
-      // Only the raw pointer is stored. The passed wrapper keeps its own ownership flag, so if it
-      // owns its track, disposing it still frees that track. Null stores a zero pointer.
-      LassoLowLevelHelpersPINVOKE.DMRCDMedia_pTracks_set(swigCPtr, DMRTrack.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRCDMedia_pTracks_get(swigCPtr);
-      // The track wrapper is created without ownership, so disposing it never frees the track.
-      // Keep this media object alive while using it, since the wrapper holds only a raw pointer.
-      DMRTrack ret = (cPtr == IntPtr.Zero) ? null : new DMRTrack(cPtr, false);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// This is a 16-bit field, so counts above 32767 cannot be stored in it, although AllocateTracks
-  /// accepts an int.
-  /// </summary>
-  public short nTracksLength {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRCDMedia_nTracksLength_set(swigCPtr, value);
-    } 
-    get {
-      short ret = LassoLowLevelHelpersPINVOKE.DMRCDMedia_nTracksLength_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public short nTime {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRCDMedia_nTime_set(swigCPtr, value);
-    } 
-    get {
-      short ret = LassoLowLevelHelpersPINVOKE.DMRCDMedia_nTime_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public short nMediaNumber {
-    set {
-      LassoLowLevelHelpersPINVOKE.DMRCDMedia_nMediaNumber_set(swigCPtr, value);
-    } 
-    get {
-      short ret = LassoLowLevelHelpersPINVOKE.DMRCDMedia_nMediaNumber_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public DMRCDMedia() : this(LassoLowLevelHelpersPINVOKE.new_DMRCDMedia(), true) {
-  }
-
-  /// <summary>
-  /// This only calls the native method. nTracksLength is not changed on the managed side.
-  /// </summary>
-  public void AllocateTracks(int count) {
-    LassoLowLevelHelpersPINVOKE.DMRCDMedia_AllocateTracks(swigCPtr, count);
-  }
-
-  public void FreeTracks() {
-    LassoLowLevelHelpersPINVOKE.DMRCDMedia_FreeTracks(swigCPtr);
-  }
-
-  public DMRTrack GetTrackAt(int index) {
-    IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRCDMedia_GetTrackAt(swigCPtr, index);
-    // A zero pointer from the native side yields null, not an empty wrapper. The result is
-    // non-owning, like pTracks.
-    DMRTrack ret = (cPtr == IntPtr.Zero) ? null : new DMRTrack(cPtr, false);
+  public static DMR_RESPONSE DMRGetResponseTypeWrapper(DMRHandle pDMRHandle, int nNumResponse) {
+    DMR_RESPONSE ret = (DMR_RESPONSE)LassoLowLevelHelpersPINVOKE.DMRGetResponseTypeWrapper(DMRHandle.getCPtr(pDMRHandle), nNumResponse);
     return ret;
   }
 
   /// <summary>
-  /// Cleanup leaves the handle and ownership in place, so the object must still be disposed
-  /// afterwards.
+  /// Each Generate*Request wrapper fills pData with a native request buffer. That buffer is
+  /// released by the Free wrapper of the same kind, for example DMRFreeIDRequestWrapper here, and
+  /// not by a Free wrapper for a different request type.
   /// </summary>
-  public void Cleanup() {
-    LassoLowLevelHelpersPINVOKE.DMRCDMedia_Cleanup(swigCPtr);
-  }
-}
-
-/// <summary>
-/// An identifier/value pair whose two strings both go through the same value-and-length conversion
-/// as the cast fields.
-/// </summary>
-class DMRValuePair : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
-  internal DMRValuePair(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
+  public static short DMRGenerateIDRequestWrapper(DMRHandle pDMRHandle, string pClientInformation, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateIDRequestWrapper(DMRHandle.getCPtr(pDMRHandle), pClientInformation, DMRRequestData.getCPtr(pData));
+    return ret;
   }
 
-  internal static HandleRef getCPtr(DMRValuePair obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  public static short DMRFreeIDRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeIDRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
   }
 
-  ~DMRValuePair() {
-    Dispose();
+  public static short DMRSetIDWrapper(DMRHandle pDMRHandle) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetIDWrapper(DMRHandle.getCPtr(pDMRHandle));
+    return ret;
   }
 
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRValuePair(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public string pID {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRValuePair_pID_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRValuePair_pID_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public string pValue {
-    set {
-      using (DMRValueLength tmpValue = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRValuePair_pValue_set(swigCPtr, DMRValueLength.getCPtr(tmpValue));
-      }
-    } 
-    get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRValuePair_pValue_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
-      }
-    } 
-  }
-
-  public DMRValuePair() : this(LassoLowLevelHelpersPINVOKE.new_DMRValuePair(), true) {
+  public static short DMRGetIDWrapper(DMRHandle pDMRHandle, DMRResponseData pDMRResponseData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetIDWrapper(DMRHandle.getCPtr(pDMRHandle), DMRResponseData.getCPtr(pDMRResponseData));
+    return ret;
   }
 
   /// <summary>
-  /// Cleanup does not release the wrapper, and Dispose is still required.
+  /// Unlike most wrappers in this class, this returns int rather than short, so its result is not
+  /// necessarily one of the short status codes above.
   /// </summary>
-  public void Cleanup() {
-    LassoLowLevelHelpersPINVOKE.DMRValuePair_Cleanup(swigCPtr);
-  }
-}
-
-/// <summary>
-/// Owns the holder only. The performer it points to is reached through non-owning wrappers.
-/// </summary>
-class DMRPerformerHolder : global::System.IDisposable {
-  protected bool swigCMemOwn;
-  private HandleRef swigCPtr;
-  internal DMRPerformerHolder(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
+  public static int DMRNewFingerprint3Wrapper(DMRHandle pDMRHandle, int nChannelCount, int nSampleRate, int nDuration) {
+    int ret = LassoLowLevelHelpersPINVOKE.DMRNewFingerprint3Wrapper(DMRHandle.getCPtr(pDMRHandle), nChannelCount, nSampleRate, nDuration);
+    return ret;
   }
 
-  internal static HandleRef getCPtr(DMRPerformerHolder obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  /// <summary>
+  /// nSourceSamplesBufferLength is passed as given and is not checked here against the buffer that
+  /// pSourceSamplesBuffer points to.
+  /// </summary>
+  public static short DMRGenerateFingerprint3Wrapper(DMRHandle pDMRHandle, SWIGTYPE_p_unsigned_char pSourceSamplesBuffer, int nSourceSamplesBufferLength) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateFingerprint3Wrapper(DMRHandle.getCPtr(pDMRHandle), SWIGTYPE_p_unsigned_char.getCPtr(pSourceSamplesBuffer), nSourceSamplesBufferLength);
+    return ret;
   }
 
-  ~DMRPerformerHolder() {
-    Dispose();
+  public static string DMRGetFingerprintPart(DMRHandle pHandle, int nFMap, int nPart) {
+    string ret = LassoLowLevelHelpersPINVOKE.DMRGetFingerprintPart(DMRHandle.getCPtr(pHandle), nFMap, nPart);
+    return ret;
   }
 
-  public virtual void Dispose() {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          LassoLowLevelHelpersPINVOKE.delete_DMRPerformerHolder(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      GC.SuppressFinalize(this);
-    }
+  public static int DMRGetAudioFileDuration(DMRHandle pHandle) {
+    int ret = LassoLowLevelHelpersPINVOKE.DMRGetAudioFileDuration(DMRHandle.getCPtr(pHandle));
+    return ret;
   }
 
-  public DMRPerformer m_pContent {
-    set {
-      // As with pTracks, only the pointer is passed, and the wrapper's ownership is left
-      // unchanged. Null stores a zero pointer.
-      LassoLowLevelHelpersPINVOKE.DMRPerformerHolder_m_pContent_set(swigCPtr, DMRPerformer.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRPerformerHolder_m_pContent_get(swigCPtr);
-      // The returned performer is not owned. Disposing it never frees the holder's content.
-      DMRPerformer ret = (cPtr == IntPtr.Zero) ? null : new DMRPerformer(cPtr, false);
+  public static int DMRGetAudioFileFrequency(DMRHandle pHandle) {
+    int ret = LassoLowLevelHelpersPINVOKE.DMRGetAudioFileFrequency(DMRHandle.getCPtr(pHandle));
+    return ret;
+  }
+
+  public static int DMRGetAudioFileChannels(DMRHandle pHandle) {
+    int ret = LassoLowLevelHelpersPINVOKE.DMRGetAudioFileChannels(DMRHandle.getCPtr(pHandle));
+    return ret;
+  }
+
+  public static short DMRSetFingerprintPart(DMRHandle pHandle, int nFMap, int nPart, string szPart) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetFingerprintPart(DMRHandle.getCPtr(pHandle), nFMap, nPart, szPart);
+    return ret;
+  }
+
+  public static void DMRSetAudioFileDuration(DMRHandle pHandle, int nValue) {
+    LassoLowLevelHelpersPINVOKE.DMRSetAudioFileDuration(DMRHandle.getCPtr(pHandle), nValue);
+  }
+
+  public static void DMRSetAudioFileFrequency(DMRHandle pHandle, int nValue) {
+    LassoLowLevelHelpersPINVOKE.DMRSetAudioFileFrequency(DMRHandle.getCPtr(pHandle), nValue);
+  }
+
+  public static void DMRSetAudioFileChannels(DMRHandle pHandle, int nValue) {
+    LassoLowLevelHelpersPINVOKE.DMRSetAudioFileChannels(DMRHandle.getCPtr(pHandle), nValue);
+  }
+
+  /// <summary>
+  /// pPrevIDs, pExtraData and pData are passed as raw pointers, so each proxy object must not be
+  /// disposed until this call returns.
+  /// </summary>
+  public static short DMRGenerateFingerprintRequest3Wrapper(DMRHandle pDMRHandle, DMRNumValuePairArray pPrevIDs, DMRExtraFingerprintData pExtraData, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateFingerprintRequest3Wrapper(DMRHandle.getCPtr(pDMRHandle), DMRNumValuePairArray.getCPtr(pPrevIDs), DMRExtraFingerprintData.getCPtr(pExtraData), nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeFingerprintRequest3Wrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeFingerprintRequest3Wrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateCDTOCRequestWrapper(DMRHandle pDMRHandle, DMRIntArray pTrackTimes, int nStartTime, int nDiskTime, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateCDTOCRequestWrapper(DMRHandle.getCPtr(pDMRHandle), DMRIntArray.getCPtr(pTrackTimes), nStartTime, nDiskTime, nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeCDTOCRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeCDTOCRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  /// <summary>
+  /// The TOC string and its size are passed separately, and nothing here ties nDVDTocSize to the
+  /// length of pDVDTOC. CreateDVDTOCFromPath produces a string of this kind; the Blu-ray variant
+  /// follows the same pattern with CreateBlurayTOCFromPath.
+  /// </summary>
+  public static short DMRGenerateDVDTOCRequestWrapper(DMRHandle pDMRHandle, string pDVDTOC, int nDVDTocSize, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateDVDTOCRequestWrapper(DMRHandle.getCPtr(pDMRHandle), pDVDTOC, nDVDTocSize, nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeDVDTOCRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeDVDTOCRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateBlurayTOCRequestWrapper(DMRHandle pDMRHandle, string pBlurayTOC, int nBlurayTocSize, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateBlurayTOCRequestWrapper(DMRHandle.getCPtr(pDMRHandle), pBlurayTOC, nBlurayTocSize, nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeBlurayTOCRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeBlurayTOCRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateMetaIDRequestWrapper(DMRHandle pDMRHandle, DMR_IDLOOKUPTYPE IdType, DMRValueLengthArray pIDs, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateMetaIDRequestWrapper(DMRHandle.getCPtr(pDMRHandle), (int)IdType, DMRValueLengthArray.getCPtr(pIDs), nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeMetaIDRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeMetaIDRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateTextSearchRequestWrapper(DMRHandle pDMRHandle, DMR_RESPONSE ResultType, DMR_SEARCHTYPE SearchType, string pSearchString, short nMaxResponses, int nPreferredLanguage, DMRRequestData pData) {
+    // The search string is converted to a DMRValueLength for the call and released in the finally
+    // block, the same pattern DMRInitWrapper uses for the device and user IDs.
+    DMRValueLength tmp_pSearchString = StringConverter.ToDMRValueLength(pSearchString, true);
+    try {
+      short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateTextSearchRequestWrapper(DMRHandle.getCPtr(pDMRHandle), (int)ResultType, (int)SearchType, DMRValueLength.getCPtr(tmp_pSearchString), nMaxResponses, nPreferredLanguage, DMRRequestData.getCPtr(pData));
       return ret;
-    } 
+    } finally {
+      // free temp values
+      if (tmp_pSearchString != null) {
+        tmp_pSearchString.Dispose();
+        tmp_pSearchString = null;
+      }
+    }
+  }
+
+  public static short DMRFreeTextSearchRequestWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeTextSearchRequestWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateSubmitAlbumWrapper(DMRHandle pDMRHandle, DMRIntArray pTrackTimes, int nStartTime, int nDiscTime, DMRAlbum pAlbum, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateSubmitAlbumWrapper(DMRHandle.getCPtr(pDMRHandle), DMRIntArray.getCPtr(pTrackTimes), nStartTime, nDiscTime, DMRAlbum.getCPtr(pAlbum), DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeSubmitAlbumWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeSubmitAlbumWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRGenerateSubmitDVDWrapper(DMRHandle pDMRHandle, string pDVDTOC, int nDVDTocSize, DMRDVD pDVD, DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGenerateSubmitDVDWrapper(DMRHandle.getCPtr(pDMRHandle), pDVDTOC, nDVDTocSize, DMRDVD.getCPtr(pDVD), DMRRequestData.getCPtr(pData));
+    return ret;
+  }
+
+  public static short DMRFreeSubmitDVDWrapper(DMRRequestData pData) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeSubmitDVDWrapper(DMRRequestData.getCPtr(pData));
+    return ret;
   }
 
   /// <summary>
-  /// The holder created here is owned and freed on Dispose or finalisation.
+  /// Each DMRGet*Wrapper call that fills a holder is paired with the matching DMRFree*Wrapper
+  /// below, which takes only the holder and releases whatever was stored in it.
   /// </summary>
-  public DMRPerformerHolder() : this(LassoLowLevelHelpersPINVOKE.new_DMRPerformerHolder(), true) {
+  public static short DMRGetTrackWrapper(DMRHandle pDMRHandle, int nResponseNum, DMRTrackHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetTrackWrapper(DMRHandle.getCPtr(pDMRHandle), nResponseNum, DMRTrackHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRGetAlbumWrapper(DMRHandle pDMRHandle, int nResponseNum, DMRAlbumHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetAlbumWrapper(DMRHandle.getCPtr(pDMRHandle), nResponseNum, DMRAlbumHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRGetPerformerWrapper(DMRHandle pDMRHandle, int nResponseNum, DMRPerformerHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetPerformerWrapper(DMRHandle.getCPtr(pDMRHandle), nResponseNum, DMRPerformerHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRGetDVDWrapper(DMRHandle pDMRHandle, int nResponseNum, DMRDVDHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetDVDWrapper(DMRHandle.getCPtr(pDMRHandle), nResponseNum, DMRDVDHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRGetTrackToAlbumWrapper(DMRHandle pDMRHandle, int nResponseNum, DMRTrackToAlbumHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetTrackToAlbumWrapper(DMRHandle.getCPtr(pDMRHandle), nResponseNum, DMRTrackToAlbumHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRFreeTrackWrapper(DMRTrackHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeTrackWrapper(DMRTrackHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRFreeAlbumWrapper(DMRAlbumHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeAlbumWrapper(DMRAlbumHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRFreePerformerWrapper(DMRPerformerHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreePerformerWrapper(DMRPerformerHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRFreeDVDWrapper(DMRDVDHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeDVDWrapper(DMRDVDHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  public static short DMRFreeTrackToAlbumWrapper(DMRTrackToAlbumHolder pHolder) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRFreeTrackToAlbumWrapper(DMRTrackToAlbumHolder.getCPtr(pHolder));
+    return ret;
+  }
+
+  /// <summary>
+  /// The mask getters and setters work in pairs: Get copies the handle's current field mask into
+  /// the supplied object, and Set applies that object back to the handle.
+  /// </summary>
+  public static short DMRGetTrackMaskWrapper(DMRHandle pDMRHandle, DMRTrackMask pTrackMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetTrackMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRTrackMask.getCPtr(pTrackMask));
+    return ret;
+  }
+
+  public static short DMRSetTrackMaskWrapper(DMRHandle pDMRHandle, DMRTrackMask pTrackMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetTrackMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRTrackMask.getCPtr(pTrackMask));
+    return ret;
+  }
+
+  public static short DMRGetAlbumMaskWrapper(DMRHandle pDMRHandle, DMRAlbumMask pAlbumMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetAlbumMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRAlbumMask.getCPtr(pAlbumMask));
+    return ret;
+  }
+
+  public static short DMRSetAlbumMaskWrapper(DMRHandle pDMRHandle, DMRAlbumMask pAlbumMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetAlbumMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRAlbumMask.getCPtr(pAlbumMask));
+    return ret;
+  }
+
+  public static short DMRGetPerformerMaskWrapper(DMRHandle pDMRHandle, DMRPerformerMask pPerformerMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetPerformerMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRPerformerMask.getCPtr(pPerformerMask));
+    return ret;
+  }
+
+  public static short DMRSetPerformerMaskWrapper(DMRHandle pDMRHandle, DMRPerformerMask pPerformerMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetPerformerMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRPerformerMask.getCPtr(pPerformerMask));
+    return ret;
+  }
+
+  public static short DMRGetDVDMaskWrapper(DMRHandle pDMRHandle, DMRDVDMask pDVDMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRGetDVDMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRDVDMask.getCPtr(pDVDMask));
+    return ret;
+  }
+
+  public static short DMRSetDVDMaskWrapper(DMRHandle pDMRHandle, DMRDVDMask pDVDMask) {
+    short ret = LassoLowLevelHelpersPINVOKE.DMRSetDVDMaskWrapper(DMRHandle.getCPtr(pDMRHandle), DMRDVDMask.getCPtr(pDVDMask));
+    return ret;
+  }
+
+  /// <summary>
+  /// The result is returned as an int, unlike the short status codes used elsewhere in this class.
+  /// </summary>
+  public static int ReadTrackTimesFromCd(string szCdDriveId, DMRIntArray pTrackTimes) {
+    int ret = LassoLowLevelHelpersPINVOKE.ReadTrackTimesFromCd(szCdDriveId, DMRIntArray.getCPtr(pTrackTimes));
+    return ret;
+  }
+
+  public static string CreateDVDTOCFromPath(string szPathToIFOs) {
+    string ret = LassoLowLevelHelpersPINVOKE.CreateDVDTOCFromPath(szPathToIFOs);
+    return ret;
+  }
+
+  public static string CreateBlurayTOCFromPath(string szPathToAACSDir) {
+    string ret = LassoLowLevelHelpersPINVOKE.CreateBlurayTOCFromPath(szPathToAACSDir);
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns a transport-level result code rather than a DMR status code. It sends pRequestData to
+  /// szUri using the chosen engine with the given nTimeout, and the reply is placed in
+  /// pResponseData, which DMRParseServerResponseWrapper then reads.
+  /// </summary>
+  public static InetSendRecvResultCode_e InetSendRecv(string szUri, InetSendRecvEngine_e eSendRecvEngine, int nTimeout, DMRRequestData pRequestData, DMRResponseData pResponseData) {
+    InetSendRecvResultCode_e ret = (InetSendRecvResultCode_e)LassoLowLevelHelpersPINVOKE.InetSendRecv(szUri, (int)eSendRecvEngine, nTimeout, DMRRequestData.getCPtr(pRequestData), DMRResponseData.getCPtr(pResponseData));
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns a FingerprintGeneratorReturnCodes_e rather than a DMR status code. The file-type hint
+  /// is passed as an int, and the DMRExtraFingerprintData object is passed by pointer.
+  /// </summary>
+  public static FingerprintGeneratorReturnCodes_e DMRGenerateFingerprintFromFilePath(DMRHandle pDMRHandle, string szFile, FingerprintGeneratorFileTypeHint_e eFileTypeHint, DMRExtraFingerprintData pExtraFingerprintData) {
+    FingerprintGeneratorReturnCodes_e ret = (FingerprintGeneratorReturnCodes_e)LassoLowLevelHelpersPINVOKE.DMRGenerateFingerprintFromFilePath(DMRHandle.getCPtr(pDMRHandle), szFile, (int)eFileTypeHint, DMRExtraFingerprintData.getCPtr(pExtraFingerprintData));
+    return ret;
+  }
+
+  public static string GetDMRResponseDataUtf8Xml(DMRResponseData obj, ref int INOUT) {
+    // INOUT is reset to zero before the call, so any length the caller passed in is discarded. The
+    // native call writes the byte count of the returned buffer into it, and that count, not a
+    // terminator, bounds the UTF-8 decode.
+    INOUT = new int();
+    IntPtr tmp = LassoLowLevelHelpersPINVOKE.GetDMRResponseDataUtf8Xml(DMRResponseData.getCPtr(obj), ref INOUT);
+    string __ret = StringConverter.FromUtf8StringIntPtr(tmp, INOUT);
+    return __ret;
+  }
+
+  /// <summary>
+  /// Same out-length contract as GetDMRResponseDataUtf8Xml, but the buffer is decoded as a plain
+  /// char array rather than as UTF-8, so non-ASCII text comes back differently between the two
+  /// methods.
+  /// </summary>
+  public static string GetDMRResponseDataLiteralString(DMRResponseData obj, ref int INOUT) {
+    INOUT = new int();
+    IntPtr tmp = LassoLowLevelHelpersPINVOKE.GetDMRResponseDataLiteralString(DMRResponseData.getCPtr(obj), ref INOUT);
+    string __ret = StringConverter.FromCharArrayIntPtr(tmp, INOUT);
+    return __ret;
   }
 
 }
