@@ -73,8 +73,8 @@ internal class DMRDVDDisc : IDisposable {
     set {
       // The temporary native string lives only until this block ends, right after the native set
       // call returns. Every string property below follows this same set and get pattern.
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pVideoID_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pVideoID_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
@@ -83,36 +83,36 @@ internal class DMRDVDDisc : IDisposable {
       // when the block ends, even if the converter throws. The returned string is a managed copy
       // and stays usable afterwards.
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pVideoID_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pTitle {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pTitle_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pTitle_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pTitle_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pKeyTitle {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeyTitle_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeyTitle_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeyTitle_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -133,14 +133,14 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pGenre {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pGenre_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pGenre_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pGenre_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -157,42 +157,42 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pStudio {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pStudio_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pStudio_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pStudio_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pYear {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pYear_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pYear_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pYear_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pMPAA {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pMPAA_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pMPAA_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pMPAA_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -272,84 +272,84 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pSynopsis {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsis_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsis_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsis_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pSynopsisLinked {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsisLinked_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsisLinked_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSynopsisLinked_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pDVDDescription {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescription_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescription_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescription_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pDVDDescriptionLinked {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescriptionLinked_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescriptionLinked_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDDescriptionLinked_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pReview {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReview_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReview_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReview_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pReviewLinked {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReviewLinked_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReviewLinked_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pReviewLinked_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -398,42 +398,42 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pAudioLanguages {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAudioLanguages_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAudioLanguages_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAudioLanguages_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pSubtitleLanguages {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSubtitleLanguages_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSubtitleLanguages_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSubtitleLanguages_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pUPC {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pUPC_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pUPC_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pUPC_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -450,98 +450,98 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pScreenFormats {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pScreenFormats_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pScreenFormats_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pScreenFormats_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pAspectRatios {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAspectRatios_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAspectRatios_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pAspectRatios_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pRegionCodes {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pRegionCodes_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pRegionCodes_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pRegionCodes_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pDVDReleaseDate {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDReleaseDate_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDReleaseDate_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pDVDReleaseDate_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pSoundFormats {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSoundFormats_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSoundFormats_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pSoundFormats_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pFeatures {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFeatures_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFeatures_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFeatures_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
 
   public string pFlags {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFlags_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFlags_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pFlags_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -558,14 +558,14 @@ internal class DMRDVDDisc : IDisposable {
 
   public string pKeywords {
     set {
-      using (DMRValueLength temp0 = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeywords_set(swigCPtr, DMRValueLength.getCPtr(temp0));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeywords_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_pKeywords_get(swigCPtr);
-      using (DMRValueLength temp1 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(temp1);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
 }
     }
   }
@@ -839,15 +839,15 @@ internal class DMRDVDDisc : IDisposable {
   /// </summary>
   public string GetFlagAt(int index) {
     IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_GetFlagAt(swigCPtr, index);
-    using (DMRValueLength temp4 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-      return StringConverter.FromDMRValueLength(temp4);
+    using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+      return StringConverter.FromDMRValueLength(tmp);
 }
   }
 
   public string GetKeywordAt(int index) {
     IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_GetKeywordAt(swigCPtr, index);
-    using (DMRValueLength temp5 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-      return StringConverter.FromDMRValueLength(temp5);
+    using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+      return StringConverter.FromDMRValueLength(tmp);
 }
   }
 
@@ -871,8 +871,8 @@ internal class DMRDVDDisc : IDisposable {
 
   public string GetGenreAt(int index) {
     IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDDisc_GetGenreAt(swigCPtr, index);
-    using (DMRValueLength temp6 = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-      return StringConverter.FromDMRValueLength(temp6);
+    using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+      return StringConverter.FromDMRValueLength(tmp);
 }
   }
 
@@ -883,42 +883,42 @@ internal class DMRDVDDisc : IDisposable {
   public void SetGenreAt(int index, string value) {
     // The converter's second argument is true here, while every string property setter passes
     // false. Keep each call site's flag as it is when editing either pattern.
-    DMRValueLength temp7 = StringConverter.ToDMRValueLength(value, true);
+    DMRValueLength tmp = StringConverter.ToDMRValueLength(value, true);
     // The finally block disposes the temporary native string even when the native call throws, so
     // a failed set does not leave it to the finalizer.
     try {
-      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetGenreAt(swigCPtr, index, DMRValueLength.getCPtr(temp7));
+      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetGenreAt(swigCPtr, index, DMRValueLength.getCPtr(tmp));
     } finally {
-      if(temp7 != null)
+      if(tmp != null)
       {
-        (temp7).Dispose();
-        temp7 = null;
+        (tmp).Dispose();
+        tmp = null;
 }
     }
   }
 
   public void SetFlagAt(int index, string value) {
-    DMRValueLength temp8 = StringConverter.ToDMRValueLength(value, true);
+    DMRValueLength tmp = StringConverter.ToDMRValueLength(value, true);
     try {
-      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetFlagAt(swigCPtr, index, DMRValueLength.getCPtr(temp8));
+      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetFlagAt(swigCPtr, index, DMRValueLength.getCPtr(tmp));
     } finally {
-      if(temp8 != null)
+      if(tmp != null)
       {
-        (temp8).Dispose();
-        temp8 = null;
+        (tmp).Dispose();
+        tmp = null;
 }
     }
   }
 
   public void SetKeywordAt(int index, string value) {
-    DMRValueLength temp9 = StringConverter.ToDMRValueLength(value, true);
+    DMRValueLength tmp = StringConverter.ToDMRValueLength(value, true);
     try {
-      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetKeywordAt(swigCPtr, index, DMRValueLength.getCPtr(temp9));
+      LassoLowLevelHelpersPINVOKE.DMRDVDDisc_SetKeywordAt(swigCPtr, index, DMRValueLength.getCPtr(tmp));
     } finally {
-      if(temp9 != null)
+      if(tmp != null)
       {
-        (temp9).Dispose();
-        temp9 = null;
+        (tmp).Dispose();
+        tmp = null;
 }
     }
   }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Wraps a native fingerprint side data record. It has two sets of text fields. The plain ones go
 /// straight through the native call signatures. The pUnicode ones are converted by the string
-/// helpers in this class.
+/// helpers in StringConverter.
 /// </summary>
 internal class DMRExtraFingerprintData : IDisposable {
   private HandleRef swigCPtr;

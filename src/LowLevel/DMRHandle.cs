@@ -52,17 +52,17 @@ internal class DMRHandle : IDisposable {
   public short Init(string pKey, string pDeviceID, string pUserID, DMR_TRANSPORT nRequestType, DMR_TRANSPORT nResponseType, DMR_ENCODING nEncodingType, string pServerAddr) {
     // Only the device and user IDs go through DMRValueLength. The key and server address are
     // marshalled as plain strings.
-    DMRValueLength tmp_DMRValueLength = StringConverter.ToDMRValueLength(pDeviceID, true);
-    DMRValueLength tmp_DMRValueLength1 = StringConverter.ToDMRValueLength(pUserID, true);
+    DMRValueLength tmp_pDeviceID = StringConverter.ToDMRValueLength(pDeviceID, true);
+    DMRValueLength tmp_pUserID = StringConverter.ToDMRValueLength(pUserID, true);
     try {
       // The enums are cast to int for marshalling, so their numeric values must match the native
       // ones.
-      short ret = LassoLowLevelHelpersPINVOKE.DMRHandle_Init(swigCPtr, pKey, DMRValueLength.getCPtr(tmp_DMRValueLength), DMRValueLength.getCPtr(tmp_DMRValueLength1), (int)nRequestType, (int)nResponseType, (int)nEncodingType, pServerAddr);
+      short ret = LassoLowLevelHelpersPINVOKE.DMRHandle_Init(swigCPtr, pKey, DMRValueLength.getCPtr(tmp_pDeviceID), DMRValueLength.getCPtr(tmp_pUserID), (int)nRequestType, (int)nResponseType, (int)nEncodingType, pServerAddr);
       return ret;
     } finally {
       // Both temporaries are disposed even when the native call throws.
-      if (tmp_DMRValueLength != null) { tmp_DMRValueLength.Dispose(); tmp_DMRValueLength = null; }
-      if (tmp_DMRValueLength1 != null) { tmp_DMRValueLength1.Dispose(); tmp_DMRValueLength1 = null; }
+      if (tmp_pDeviceID != null) { tmp_pDeviceID.Dispose(); tmp_pDeviceID = null; }
+      if (tmp_pUserID != null) { tmp_pUserID.Dispose(); tmp_pUserID = null; }
     }
   }
 
@@ -71,13 +71,13 @@ internal class DMRHandle : IDisposable {
   /// disposes the temporaries.
   /// </summary>
   private static IntPtr SwigConstructDMRHandle(string pKey, string pDeviceID, string pUserID, DMR_TRANSPORT nRequestType, DMR_TRANSPORT nResponseType, DMR_ENCODING nEncodingType, string pServerAddr) {
-    DMRValueLength tmp_DMRValueLength = StringConverter.ToDMRValueLength(pDeviceID, true);
-    DMRValueLength tmp_DMRValueLength1 = StringConverter.ToDMRValueLength(pUserID, true);
+    DMRValueLength tmp_pDeviceID = StringConverter.ToDMRValueLength(pDeviceID, true);
+    DMRValueLength tmp_pUserID = StringConverter.ToDMRValueLength(pUserID, true);
     try {
-      return LassoLowLevelHelpersPINVOKE.new_DMRHandle__SWIG_1(pKey, DMRValueLength.getCPtr(tmp_DMRValueLength), DMRValueLength.getCPtr(tmp_DMRValueLength1), (int)nRequestType, (int)nResponseType, (int)nEncodingType, pServerAddr);
+      return LassoLowLevelHelpersPINVOKE.new_DMRHandle__SWIG_1(pKey, DMRValueLength.getCPtr(tmp_pDeviceID), DMRValueLength.getCPtr(tmp_pUserID), (int)nRequestType, (int)nResponseType, (int)nEncodingType, pServerAddr);
     } finally {
-      if (tmp_DMRValueLength != null) { tmp_DMRValueLength.Dispose(); tmp_DMRValueLength = null; }
-      if (tmp_DMRValueLength1 != null) { tmp_DMRValueLength1.Dispose(); tmp_DMRValueLength1 = null; }
+      if (tmp_pDeviceID != null) { tmp_pDeviceID.Dispose(); tmp_pDeviceID = null; }
+      if (tmp_pUserID != null) { tmp_pUserID.Dispose(); tmp_pUserID = null; }
     }
   }
 

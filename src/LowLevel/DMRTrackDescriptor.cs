@@ -42,44 +42,44 @@ internal class DMRTrackDescriptor : IDisposable {
   public string pDescription {
     set {
       // The temporary DMRValueLength is disposed as soon as the native set call returns.
-      using (DMRValueLength SwigRet = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescription_set(swigCPtr, DMRValueLength.getCPtr(SwigRet));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescription_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescription_get(swigCPtr);
       // A zero pointer becomes a null wrapper. A non-zero pointer is wrapped without ownership, so
       // disposing it never frees the descriptor's field.
-      using (DMRValueLength value = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(value);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     }
   }
 
   public string pDescriptorID {
     set {
-      using (DMRValueLength SwigRet = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorID_set(swigCPtr, DMRValueLength.getCPtr(SwigRet));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorID_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorID_get(swigCPtr);
-      using (DMRValueLength value = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(value);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     }
   }
 
   public string pDescriptorType {
     set {
-      using (DMRValueLength SwigRet = StringConverter.ToDMRValueLength(value, false)) {
-        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorType_set(swigCPtr, DMRValueLength.getCPtr(SwigRet));
+      using (DMRValueLength tmp = StringConverter.ToDMRValueLength(value, false)) {
+        LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorType_set(swigCPtr, DMRValueLength.getCPtr(tmp));
       }
     } 
     get {
       IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRTrackDescriptor_pDescriptorType_get(swigCPtr);
-      using (DMRValueLength value = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
-        return StringConverter.FromDMRValueLength(value);
+      using (DMRValueLength tmp = (cPtr == IntPtr.Zero) ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     }
   }

@@ -101,14 +101,14 @@ internal class DMRValueLengthArray : IDisposable {
   public void SetValueLengthAt(int index, string value) {
     // Unlike the property setters this converts with true. The temporary is disposed once the
     // native call returns, even if that call throws.
-    DMRValueLength tmp2 = StringConverter.ToDMRValueLength(value, true);
+    DMRValueLength tmp = StringConverter.ToDMRValueLength(value, true);
     try {
-      LassoLowLevelHelpersPINVOKE.DMRValueLengthArray_SetValueLengthAt(swigCPtr, index, DMRValueLength.getCPtr(tmp2));
+      LassoLowLevelHelpersPINVOKE.DMRValueLengthArray_SetValueLengthAt(swigCPtr, index, DMRValueLength.getCPtr(tmp));
     }
     finally {
-      if (tmp2 != null) {
-        tmp2.Dispose();
-        tmp2 = null;
+      if (tmp != null) {
+        tmp.Dispose();
+        tmp = null;
       }
     }
   }

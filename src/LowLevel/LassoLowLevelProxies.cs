@@ -611,12 +611,12 @@ class DMRDVDCast : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerID_get(swigCPtr);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerID_get(swigCPtr);
       // The wrapper is built without ownership, so disposing it at the end of the using block
       // frees nothing in the cast entry. A zero pointer is passed on to FromDMRValueLength as
       // null.
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -628,9 +628,9 @@ class DMRDVDCast : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerName_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -642,9 +642,9 @@ class DMRDVDCast : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerNameYOMI_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerNameYOMI_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -656,9 +656,9 @@ class DMRDVDCast : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerKeyName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pPerformerKeyName_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -670,9 +670,9 @@ class DMRDVDCast : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pCharacterName_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRDVDCast_pCharacterName_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -842,9 +842,9 @@ class DMRValuePair : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRValuePair_pID_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRValuePair_pID_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
@@ -856,9 +856,9 @@ class DMRValuePair : global::System.IDisposable {
       }
     } 
     get {
-      IntPtr tmpValue = LassoLowLevelHelpersPINVOKE.DMRValuePair_pValue_get(swigCPtr);
-      using (DMRValueLength RealTmpValue = tmpValue == IntPtr.Zero ? null : new DMRValueLength(tmpValue, false)) {
-        return StringConverter.FromDMRValueLength(RealTmpValue);
+      IntPtr cPtr = LassoLowLevelHelpersPINVOKE.DMRValuePair_pValue_get(swigCPtr);
+      using (DMRValueLength tmp = cPtr == IntPtr.Zero ? null : new DMRValueLength(cPtr, false)) {
+        return StringConverter.FromDMRValueLength(tmp);
       }
     } 
   }
