@@ -1,7 +1,7 @@
 namespace NORDEVEX.Lasso
 {
 	/// <summary>
-	/// An album tracks response is returned by <see cref="MediaClient.ByAlbumTracks"/>
+	/// An album tracks response is returned by <see cref="Engine.Lookup(AlbumTracksRequest, int)"/>
 	/// </summary>
 	public sealed class AlbumTracksResponse : EntityResponse
 	{

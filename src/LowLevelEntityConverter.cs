@@ -1212,19 +1212,19 @@ namespace NORDEVEX.Lasso
                     return null;
                 }
 
-                AlbumTracks album = new AlbumTracks();
+                AlbumTracks albumTracks = new AlbumTracks();
                 // The album handle is wrapped so it is disposed even when its conversion throws.
                 using (DMRAlbum dmrAlbum = dmrTrackToAlbum.pAlbum) {
-                    album.Album = LowLevelEntityConverter.Convert(dmrAlbum);
+                    albumTracks.Album = LowLevelEntityConverter.Convert(dmrAlbum);
                 }
                 // Tracks are read in index order, each disposed after it is added.
                 for (int i = 0; i < dmrTrackToAlbum.nTracksLength; i++) {
                     using (DMRTrackInfo dmrTrackInfo = dmrTrackToAlbum.GetTrackAt(i)) {
-                        album.AddTrack(LowLevelEntityConverter.Convert(dmrTrackInfo));
+                        albumTracks.AddTrack(LowLevelEntityConverter.Convert(dmrTrackInfo));
                     }
                 }
 
-                return album;
+                return albumTracks;
             }
             catch (Exception ex) {
                 log.Error("Error converting DMRTracksToAlbum to AlbumTracks.", ex);

@@ -139,13 +139,13 @@ namespace NORDEVEX.Lasso {
 			}
 		}
 		IEnumerator<T> IEnumerable<T>.GetEnumerator() {
-			return (IEnumerator<T>)this.impl.GetEnumerator();
+			return this.impl.GetEnumerator();
 		}
 		void ICollection.CopyTo(Array array, int arrayIndex) {
 			Array.Copy(this.impl.ToArray(), 0, array, arrayIndex, this.impl.Count);
 		}
 		IEnumerator IEnumerable.GetEnumerator() {
-			return (IEnumerator)this.impl.GetEnumerator();
+			return this.impl.GetEnumerator();
 		}
 		/// <summary>
 		/// Returns Count - 1 as the new item's position, since Add always appends.

@@ -1,7 +1,7 @@
 namespace NORDEVEX.Lasso
 {
 	/// <summary>
-	/// A track response is returned by <see cref="MediaClient.ByFingerprint(LassoRequest, Fingerprint)"/>
+	/// A track response is returned by <see cref="Engine.Lookup(TrackRequest, int)"/>
 	/// and can be used to retieve the track, and all the derivative objects by using it. Only the
 	/// ID for the track that was returned will be available in the track.  Thus the track will not
 	/// be useful for very much.
