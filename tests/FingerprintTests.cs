@@ -82,10 +82,10 @@ namespace NORDEVEX.Lasso.Tests
 		}
 
 		[Theory]
-		[InlineData(0, 2, 11025, 1)]
-		[InlineData(8, 1, 11025, 1)]
+		[InlineData(0, 2, TestMedia.Rate, 1)]
+		[InlineData(8, 1, TestMedia.Rate, 1)]
 		[InlineData(8, 2, 0, 1)]
-		[InlineData(8, 2, 11025, 3)]
+		[InlineData(8, 2, TestMedia.Rate, 3)]
 		public void APendingFingerprintNeedsValidAudioSettings(int duration, int bytesPerSample, int sampleRate, int channels)
 		{
 			Assert.Throws<ArgumentException>(() => Fingerprint.CreatePendingFingerprint(duration, bytesPerSample, sampleRate, channels));

@@ -78,7 +78,7 @@ namespace NORDEVEX.Lasso.Tests
 		public void DvdLookupFindsTheDvdByEachKey(string key)
 		{
 			DvdRequest request;
-			string expected = key == "dvdtoc" ? "DVD001" : key == "bluraytoc" ? "DVD002" : "DVD002";
+			string expected = key == "dvdtoc" ? "DVD001" : "DVD002";
 			if (key == "dvdtoc") request = new DvdRequest(DvdToc.Generate(TestMedia.VideoTs(fixture.NewDir("dvd"), "Lighthouse Keeper")));
 			else if (key == "bluraytoc") request = new DvdRequest(BlurayToc.Generate(TestMedia.Aacs(fixture.NewDir("aacs"), "Ocean Frontiers")));
 			else

@@ -79,7 +79,7 @@ std::vector<double> mean_levels(const std::vector<std::vector<double>>& L, size_
 }
 }  // namespace
 
-void fp_compute(const float* x, size_t n, int rate, std::string parts[6]) {
+void fp_compute(const float* mono, size_t n, int rate, std::string parts[6]) {
   size_t F = 256;
   while ((int)(F * 2) <= rate / 16) F *= 2;
   size_t hop = F / 2, frames = n > F ? (n - F) / hop + 1 : 1;
@@ -98,7 +98,7 @@ void fp_compute(const float* x, size_t n, int rate, std::string parts[6]) {
   for (size_t t = 0; t < frames; t++) {
     for (size_t i = 0; i < F; i++) {
       size_t k = t * hop + i;
-      buf[i] = (k < n ? x[k] : 0.0) * (0.5 - 0.5 * cos(2 * M_PI * i / F));
+      buf[i] = (k < n ? mono[k] : 0.0) * (0.5 - 0.5 * cos(2 * M_PI * i / F));
     }
     fft(buf);
     for (int b = 0; b < BANDS; b++) {
